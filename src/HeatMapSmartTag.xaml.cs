@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Syncfusion.Windows.Design;
-using Syncfusion.Windows.Shared;
-using Microsoft.Windows.Design.PropertyEditing;
 using Syncfusion.UI.Xaml.HeatMap;
 using Microsoft.Windows.Design.Model;
 
