@@ -7,6 +7,7 @@ using Syncfusion.UI.Xaml.HeatMap;
 using Microsoft.Windows.Design.Features;
 using System.Windows;
 
+[assembly: ProvideMetadata(typeof(Syncfusion.SfHeatMap.WPF.VisualStudio.Design.Metadata))]
 
 namespace Syncfusion.SfHeatMap.WPF.VisualStudio.Design
 {

@@ -37,6 +37,20 @@ namespace Microsoft.Windows.Design.Metadata
         readonly Dictionary<Type, List<Attribute>> attributes;
 
         internal AttributeTable(Dictionary<Type, List<Attribute>> attributes) { this.attributes = attributes; }
+
+        public IEnumerable<Attribute> GetCustomAttributes(Type type)
+        {
+            List<Attribute> recorded;
+            return attributes.TryGetValue(type, out recorded) ? recorded : new List<Attribute>();
+        }
+    }
+
+    [AttributeUsage(AttributeTargets.Assembly)]
+    public class ProvideMetadataAttribute : Attribute
+    {
+        public ProvideMetadataAttribute(Type metadataProviderType) { MetadataProviderType = metadataProviderType; }
+
+        public Type MetadataProviderType { get; private set; }
     }
 
     public class AttributeTableBuilder

@@ -52,6 +52,9 @@ namespace Syncfusion.Windows.Design
     {
         public EditingContext Context { get; set; }
 
+        // The designer calls this when the item becomes the selection.
+        public SmartTagBase Activate(ModelItem item) { return CreateSmartTag(item); }
+
         protected abstract SmartTagBase CreateSmartTag(ModelItem item);
     }
 }
