@@ -10,8 +10,7 @@ namespace Syncfusion.SfHeatMap.WPF.VisualStudio.Design
     {
         protected override SmartTagBase CreateSmartTag(ModelItem item)
         {
-            HeatMapSmartTag st = new HeatMapSmartTag() { ModelItem = item, Context = Context };
-            return st;
+            return new HeatMapSmartTag() { ModelItem = item, Context = Context };
         }
     }
 }
