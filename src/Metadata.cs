@@ -12,8 +12,8 @@ using System.Windows;
 namespace Syncfusion.SfHeatMap.WPF.VisualStudio.Design
 {
     /// <summary>
-    /// Supplies design-time attributes: only the chart and its legend stay in the toolbox, and the
-    /// chart gets the quick-edit panel and default size.
+    /// Supplies design-time attributes: only the heat map and its legend stay in the toolbox, and the
+    /// heat map gets the quick-edit panel and default size.
     /// </summary>
     internal class Metadata : IProvideAttributeTable
     {
